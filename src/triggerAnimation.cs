@@ -15,15 +15,15 @@ public class triggerAnimation : MonoBehaviour
     {
       
 
-        Singleton<BellManager>.Instance.OnRightBellRing += Instance_OnRightBellRing;
+        Singleton<BellManager>.Instance.OnRightBellRing += Instance_OnBellRing;
         // Wrong rings reuse the same handler, so the animation is identical either way.
-        Singleton<BellManager>.Instance.OnWrongBellRing += Instance_OnRightBellRing;
+        Singleton<BellManager>.Instance.OnWrongBellRing += Instance_OnBellRing;
     }
 
     /// <summary>
     /// Bell IDs 0 to 3 map to Left, Big, Far and Small triggers; any other ID plays nothing.
     /// </summary>
-    void Instance_OnRightBellRing(int ID)
+    void Instance_OnBellRing(int ID)
     {
 
         if (ID == 1)
